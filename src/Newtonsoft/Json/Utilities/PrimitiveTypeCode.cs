@@ -1,0 +1,9 @@
+namespace Newtonsoft.Json.Utilities
+{
+  /// <summary>
+  /// Holds only the members that a caller names; none does yet.
+  /// </summary>
+  internal enum PrimitiveTypeCode
+  {
+  }
+}
