@@ -21,6 +21,59 @@ namespace App.Scripting
 
 		private Dictionary<string, Dictionary<string, string>> rowValues;
 
+		public CSharpCodeProvider CodeProvider
+		{
+			get
+			{
+				return this.codeProvider;
+			}
+			private set
+			{
+				this.codeProvider = value;
+			}
+		}
+
+		public SortedDictionary<string, object> Instances
+		{
+			get
+			{
+				return this.instances;
+			}
+			private set
+			{
+				this.instances = value;
+			}
+		}
+
+		public IDictionary<string, Assembly> Assemblys
+		{
+			get
+			{
+				return this.assemblies;
+			}
+			private set
+			{
+				this.assemblies = value;
+			}
+		}
+
+		/// <summary>
+		/// The object stored under the name, or null where none is.
+		/// </summary>
+		public object this[string name]
+		{
+			get
+			{
+				object value;
+				this.Instances.TryGetValue(name, out value);
+				return value;
+			}
+			set
+			{
+				this.Instances[name] = value;
+			}
+		}
+
 		public ScriptContext()
 		{
 			this.CodeProvider = new CSharpCodeProvider(new Dictionary<string, string>());
@@ -38,6 +91,19 @@ namespace App.Scripting
 			// The AppDomain event keeps a reference to this context, so it is not collected while
 			// the domain lives. Every later load in the domain also calls OnAssemblyLoad.
 			AppDomain.CurrentDomain.AssemblyLoad += new AssemblyLoadEventHandler(this.OnAssemblyLoad);
+		}
+
+		/// <summary>
+		/// Stores the assembly under its full name, replacing one of the same name.
+		/// </summary>
+		public void RegisterAssembly(Assembly assembly)
+		{
+			this.Assemblys[assembly.FullName] = assembly;
+		}
+
+		private void OnAssemblyLoad(object sender, AssemblyLoadEventArgs args)
+		{
+			this.RegisterAssembly(args.LoadedAssembly);
 		}
 
 		public static string[] KeywordList = new string[] { Module1.String.Invoke(2904), Module1.String.Invoke(2905), Module1.String.Invoke(2906), Module1.String.Invoke(2907), Module1.String.Invoke(2908), Module1.String.Invoke(2909), Module1.String.Invoke(2910), Module1.String.Invoke(2911), Module1.String.Invoke(2912), Module1.String.Invoke(2913), Module1.String.Invoke(2914) };
