@@ -12,9 +12,14 @@ internal static class Module1
 {
 	public static Func<int, string> String = number => string.Empty;
 
-	public static Func<int, Delegate> Invoke = new Func<int, Delegate>(Module1.CreateHandler);
+	public static Func<int, Delegate> Invoke = number => Module1.Handlers.Value[number - 234];
 
 	private static readonly string[] HandlerTypes = new string[] { "ImageGetter", "ImageSetter", "TextGetter", "TextSetter", "StringGetter" };
+
+	/// <summary>
+	/// Each handler is compiled once, on the first call to Invoke.
+	/// </summary>
+	private static readonly Lazy<Delegate[]> Handlers = new Lazy<Delegate[]>(() => Module1.HandlerTypes.Select((name, index) => Module1.CreateHandler(234 + index)).ToArray());
 
 	/// <summary>
 	/// 234 and 235 get and set LabeledImage's image field, 236 and 237 its text field, and 238
