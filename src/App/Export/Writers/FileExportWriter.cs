@@ -6,8 +6,8 @@ namespace App.Export.Writers
 	{
 		public FileExportWriter(string filePath)
 		{
-			// The path goes unchanged to the base method_1. No check on it is made here.
-			method_1(filePath);
+			// The path goes unchanged to the base OpenFile. No check on it is made here.
+			OpenFile(filePath);
 		}
 	}
 }
