@@ -27,35 +27,14 @@ namespace App.Labels
 		{
 			get
 			{
-				// checked has no effect here since nothing in this block does integer arithmetic.
-				checked
-				{
-					try
-					{
-						// Each accessor fetches a delegate by number from Module1.Invoke and casts it to
-						// the matching private delegate type, so 234 to 238 must resolve to handlers with
-						// exactly these signatures or the cast throws.
-						return ((LabeledImage.ImageGetter)Module1.Invoke.Invoke(234)).Invoke(this);
-					}
-					catch
-					{
-						throw;
-					}
-				}
+				// Each accessor fetches a delegate by number from Module1.Invoke and casts it to
+				// the matching private delegate type, so 234 to 238 must resolve to handlers with
+				// exactly these signatures or the cast throws.
+				return ((LabeledImage.ImageGetter)Module1.Invoke.Invoke(234)).Invoke(this);
 			}
 			set
 			{
-				checked
-				{
-					try
-					{
-						((LabeledImage.ImageSetter)Module1.Invoke.Invoke(235)).Invoke(this, value);
-					}
-					catch
-					{
-						throw;
-					}
-				}
+				((LabeledImage.ImageSetter)Module1.Invoke.Invoke(235)).Invoke(this, value);
 			}
 		}
 
@@ -63,44 +42,17 @@ namespace App.Labels
 		{
 			get
 			{
-				checked
-				{
-					try
-					{
-						return ((LabeledImage.TextGetter)Module1.Invoke.Invoke(236)).Invoke(this);
-					}
-					catch
-					{
-						throw;
-					}
-				}
+				return ((LabeledImage.TextGetter)Module1.Invoke.Invoke(236)).Invoke(this);
 			}
 			set
 			{
-				checked
-				{
-					try
-					{
-						((LabeledImage.TextSetter)Module1.Invoke.Invoke(237)).Invoke(this, value);
-					}
-					catch
-					{
-						throw;
-					}
-				}
+				((LabeledImage.TextSetter)Module1.Invoke.Invoke(237)).Invoke(this, value);
 			}
 		}
 
 		public override string ToString()
 		{
-			try
-			{
-				return ((LabeledImage.StringGetter)Module1.Invoke.Invoke(238)).Invoke(this);
-			}
-			catch
-			{
-				throw;
-			}
+			return ((LabeledImage.StringGetter)Module1.Invoke.Invoke(238)).Invoke(this);
 		}
 
 		private delegate System.Drawing.Image ImageGetter(LabeledImage owner);
