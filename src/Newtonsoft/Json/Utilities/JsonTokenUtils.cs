@@ -1,5 +1,3 @@
-using System;
-
 namespace Newtonsoft.Json.Utilities
 {
   /// <summary>
@@ -21,7 +19,7 @@ namespace Newtonsoft.Json.Utilities
     {
       // Covers only scalar tokens; comments, property names, and start or end tokens are excluded,
       // so callers test those separately.
-      return token == JsonToken.Integer || token == JsonToken.Float || (token == JsonToken.String || token == JsonToken.Boolean) || (token == JsonToken.Undefined || token == JsonToken.Null) || (token == JsonToken.Date || token == JsonToken.Bytes);
+      return token == JsonToken.Integer || token == JsonToken.Float || token == JsonToken.String || token == JsonToken.Boolean || token == JsonToken.Undefined || token == JsonToken.Null || token == JsonToken.Date || token == JsonToken.Bytes;
     }
   }
 }
