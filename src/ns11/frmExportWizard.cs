@@ -1,5 +1,4 @@
 using App.Export.Writers;
-using System;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
